@@ -1,0 +1,7 @@
+namespace LANTAVIA.Libraries.Core
+{
+    public enum CTriState
+    {
+        FALSE, TRUE, NULL
+    }
+}

@@ -1,0 +1,4 @@
+namespace LANTAVIA.Libraries.VirtDatabase
+{
+    public interface IDatabaseCache { }
+}

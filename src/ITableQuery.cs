@@ -1,0 +1,8 @@
+namespace LANTAVIA.Libraries.VirtDatabase
+{
+    public interface ITableQuery
+    {
+        int GetColIndex(string astrColumn);
+        string GetItemString(int anRow, int anCol);
+    }
+}
