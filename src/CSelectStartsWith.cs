@@ -43,7 +43,7 @@ namespace LANTAVIA.Libraries.VirtDatabase
         public override string Trace()
         {
             // Example: column "Name" with value "Jo" traces as ('Name'.StartsWith('Jo')).
-            return String.Format("(\'{0}\'.StartsWith(\'{1}\'))", m_strColumn, m_strValue);
+            return String.Format("('{0}'.StartsWith('{1}'))", m_strColumn, m_strValue);
         }
 
     }
