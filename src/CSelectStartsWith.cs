@@ -23,10 +23,9 @@ namespace LANTAVIA.Libraries.VirtDatabase
             }
             else
             {
-                string value = aTable.GetItemString(anRow, ColIndex);
                 // Ordinal rules are not chosen here, so String.StartsWith uses the current
                 // culture. An empty value matches every row.
-                if (value.StartsWith(m_strValue))
+                if (aTable.GetItemString(anRow, ColIndex).StartsWith(m_strValue))
                 {
                     return CTriState.TRUE;
                 }
